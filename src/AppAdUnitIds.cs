@@ -11,7 +11,7 @@ namespace GallaVio
 
      string Banner1 = "YOUR_BANNER_AD_UNIT_ID";
 
-     string Int1 = "YOUR_INTERSTITIAL_AD_UNIT_ID";
+     string Interstitial = "YOUR_INTERSTITIAL_AD_UNIT_ID";
 
      /// <summary>
      /// Gems and extra lives use separate reward units, served by GetDiamand and GetLife.
@@ -34,7 +34,7 @@ namespace GallaVio
     public string GetInter()
     {
 
-        return Int1;
+        return Interstitial;
     }
 
     public string GetDiamand()

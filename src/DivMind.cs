@@ -1,7 +1,7 @@
 namespace GallaVio
 {
     /// <summary>
-    /// A second identifier set with one rewarded unit; GetInterstitial reads the Int1 field.
+    /// A second identifier set with one rewarded unit; GetInterstitial reads the Interstitial field.
     /// </summary>
     public class DivMind
     {
@@ -9,7 +9,7 @@ namespace GallaVio
 
         string Banner = "YOUR_DIVMIND_BANNER_AD_UNIT_ID";
 
-        string Int1 = "YOUR_DIVMIND_INTERSTITIAL_AD_UNIT_ID";
+        string Interstitial = "YOUR_DIVMIND_INTERSTITIAL_AD_UNIT_ID";
 
         string Rewarded = "YOUR_DIVMIND_REWARDED_AD_UNIT_ID";
 
@@ -23,7 +23,7 @@ namespace GallaVio
         public string GetInterstitial()
         {
 
-            return Int1;
+            return Interstitial;
         }
 
         public string GetRewarded()

@@ -16,7 +16,7 @@ namespace GallaVio.Tests
             var ids = new AppAdUnitIds();
             Assert.Equal(Field(ids, "appId"), ids.GetappId());
             Assert.Equal(Field(ids, "Banner1"), ids.GetBanner());
-            Assert.Equal(Field(ids, "Int1"), ids.GetInter());
+            Assert.Equal(Field(ids, "Interstitial"), ids.GetInter());
             Assert.Equal(Field(ids, "Diamand"), ids.GetDiamand());
             Assert.Equal(Field(ids, "Life"), ids.GetLife());
         }
@@ -26,7 +26,7 @@ namespace GallaVio.Tests
         {
             var ids = new DivMind();
             Assert.Equal(Field(ids, "Banner"), ids.GetBanner());
-            Assert.Equal(Field(ids, "Int1"), ids.GetInterstitial());
+            Assert.Equal(Field(ids, "Interstitial"), ids.GetInterstitial());
             Assert.Equal(Field(ids, "Rewarded"), ids.GetRewarded());
         }
     }
